@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+/// <summary>
+/// Shows a label while the flag is set; any collider entering or leaving changes it.
+/// </summary>
+[Serializable]
+public class ShowGUI2 : MonoBehaviour
+{
+    public bool ShowGUI;
+    public ShowGUI2()
+    {
+    }
+    /// <summary>
+    /// Any collider sets the flag.
+    /// </summary>
+    public void OnTriggerEnter()
+    {
+        this.ShowGUI = true;
+    }
+    public void OnTriggerExit()
+    {
+        this.ShowGUI = false;
+    }
+    public void OnGUI()
+    {
+        bool flag = true;
+        if (this.ShowGUI == flag)
+        {
+            GUI.Label(new Rect((float)500, (float)300, (float)100, (float)200), "Win");
+        }
+    }
+}
