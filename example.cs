@@ -6,6 +6,7 @@ var show = new GameObject("Goal").AddComponent<ShowGUI>();
 var show2 = show.gameObject.AddComponent<ShowGUI2>();
 show.CameraP = new GameObject("CameraP").AddComponent<Camera>();
 show.Camera1 = new GameObject("Camera1").AddComponent<Camera>();
+show.Camera1.enabled = false;
 var player = new GameObject("Player").AddComponent<Collider>();
 player.gameObject.tag = "Player";
 foreach (var other in new[] { new GameObject("Rock").AddComponent<Collider>(), player })

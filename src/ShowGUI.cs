@@ -43,11 +43,11 @@ public class ShowGUI : MonoBehaviour
     }
     public void OnGUI()
     {
-        // Runs every GUI event while flagged, so the cameras are re-toggled repeatedly.
+        // Runs every GUI event while flagged, so the cameras are re-set repeatedly.
         bool flag = true;
         if (this.a == flag)
         {
-            ((Behaviour)this.CameraP).enabled = !((Behaviour)this.Camera1).enabled;
+            ((Behaviour)this.CameraP).enabled = false;
             ((Behaviour)this.Camera1).enabled = !((Behaviour)this.CameraP).enabled;
             GUI.color = Color.green;
             GUI.Label(new Rect((float)300, (float)80, (float)500, (float)300), "You WiN");

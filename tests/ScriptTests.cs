@@ -17,7 +17,7 @@ public class ScriptTests
     public void PlayerWinsUntilAColliderLeaves()
     {
         var textWin = new GameObject("TextWin").AddComponent<Text>();
-        var show = new ShowGUI { CameraP = new Camera(), Camera1 = new Camera() };
+        var show = new ShowGUI { CameraP = new Camera(), Camera1 = new Camera { enabled = false } };
         var other = new GameObject("Player").AddComponent<Collider>();
         show.OnTriggerEnter(other);
         Assert.Equal("", Drawn(show.OnGUI));
