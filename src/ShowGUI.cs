@@ -44,8 +44,7 @@ public class ShowGUI : MonoBehaviour
     public void OnGUI()
     {
         // Runs every GUI event while flagged, so the cameras are re-set repeatedly.
-        bool flag = true;
-        if (this.a == flag)
+        if (this.a)
         {
             ((Behaviour)this.CameraP).enabled = false;
             ((Behaviour)this.Camera1).enabled = !((Behaviour)this.CameraP).enabled;

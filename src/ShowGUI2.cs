@@ -24,8 +24,7 @@ public class ShowGUI2 : MonoBehaviour
     }
     public void OnGUI()
     {
-        bool flag = true;
-        if (this.ShowGUI == flag)
+        if (this.ShowGUI)
         {
             GUI.Label(new Rect((float)500, (float)300, (float)100, (float)200), "Win");
         }
