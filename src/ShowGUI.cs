@@ -49,7 +49,7 @@ public class ShowGUI : MonoBehaviour
             ((Behaviour)this.CameraP).enabled = false;
             ((Behaviour)this.Camera1).enabled = !((Behaviour)this.CameraP).enabled;
             GUI.color = Color.green;
-            GUI.Label(new Rect((float)300, (float)80, (float)500, (float)300), "You WiN");
+            GUI.Label(new Rect(300, 80, 500, 300), "You WiN");
         }
     }
 }

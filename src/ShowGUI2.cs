@@ -26,7 +26,7 @@ public class ShowGUI2 : MonoBehaviour
     {
         if (this.ShowGUI)
         {
-            GUI.Label(new Rect((float)500, (float)300, (float)100, (float)200), "Win");
+            GUI.Label(new Rect(500, 300, 100, 200), "Win");
         }
     }
 }
